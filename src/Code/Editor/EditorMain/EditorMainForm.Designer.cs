@@ -427,7 +427,6 @@ namespace ValleyEditor
             // 
             // btnToolBox_SelectGate
             // 
-            this.btnToolBox_SelectGate.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.btnToolBox_SelectGate.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.btnToolBox_SelectGate.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsSelectEntryGate,
@@ -443,7 +442,6 @@ namespace ValleyEditor
             // 
             // btnToolBox_SelectDoor
             // 
-            this.btnToolBox_SelectDoor.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.btnToolBox_SelectDoor.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.btnToolBox_SelectDoor.Image = global::ValleyEditor.Properties.Resources.Door;
             this.btnToolBox_SelectDoor.ImageTransparentColor = System.Drawing.Color.Magenta;

@@ -72,6 +72,8 @@ namespace ValleyEditor
         {
             // Here the components are initialized
             InitializeComponent();
+            toolStripContainer1.TopToolStripPanel.AutoSize = false;
+            toolStripContainer1.TopToolStripPanel.Height = 51;
             
             // initialize other components
             SetControlsState(false);
@@ -186,6 +188,7 @@ namespace ValleyEditor
                                 TreasureNode tn = new TreasureNode(gameEd.Chambers[chamberNum].Collectables.Count - 1,
                                                 chamberNum);
                                 TreasureList.Add(tn);
+                                return;
                             
 
                             }
@@ -223,6 +226,7 @@ namespace ValleyEditor
 
                         gameEd.Monsters[gameEd.Monsters.Count - 1].SpawnCellX = X;
                         gameEd.Monsters[gameEd.Monsters.Count - 1].SpawnCellY = Y;
+                        break;
                     }
                 }
             }
