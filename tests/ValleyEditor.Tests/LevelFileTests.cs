@@ -79,6 +79,14 @@ namespace ValleyEditor.Tests
                 Assert.Same(ed.Chamber(1), monster.SpawnChamber);
                 Assert.Equal(Monster.Type.Griffin, monster.MonsterType);
             }
+            using (Editor ed = new Editor())
+            {
+                ed.Answering("openToolStripMenuItem_Click", Editor.FileName(file));
+                ed.Click("btnToolBox_SelectTreasure_Click");
+                ed.DoubleClickCell(7, 3);
+                ed.DoubleClickCell(7, 3);
+                Assert.Equal(Treasure.Color.Blue, ((Treasure)ed.Chamber(0).Collectables[3]).TreasureColor);
+            }
             File.Delete(file);
         }
 

@@ -192,6 +192,18 @@ namespace ValleyEditor.Tests
                 ed.ClickCell(4, 4, MouseButtons.Right);
                 Assert.IsType<Sword>(Assert.Single(ed.Chamber(0).Collectables));
             }
+            using (Editor ed = Pyramid())
+            {
+                ed.Click("btnToolBox_SelectTreasure_Click");
+                ed.ClickCell(4, 4);
+                ed.Click("btnToolBox_SelectSword_Click");
+                ed.ClickCell(1, 1);
+                ed.ClickCell(4, 4, MouseButtons.Right);
+                ed.Click("btnToolBox_SelectTreasure_Click");
+
+                ed.DoubleClickCell(1, 1);
+                Assert.IsType<Sword>(Assert.Single(ed.Chamber(0).Collectables));
+            }
         }
 
         [Fact]
@@ -215,6 +227,19 @@ namespace ValleyEditor.Tests
 
                 ed.ClickCell(5, 6, MouseButtons.Right);
                 Assert.Equal(9, Assert.Single(ed.Game.Monsters).SpawnCellX);
+            }
+            using (Editor ed = Pyramid(2))
+            {
+                ed.Click("btnToolBox_SelectMonster_Click");
+                ed.ClickCell(5, 5);
+                ed.Get<ToolStripComboBox>("cboToolBar_RoomNumber").SelectedIndex = 1;
+                ed.ClickCell(5, 5);
+                ed.DoubleClickCell(5, 5);
+                Assert.Equal(Monster.Type.Scarab, ed.Game.Monsters[0].MonsterType);
+                Assert.Equal(2, ed.Game.Monsters.Count);
+
+                ed.ClickCell(5, 5, MouseButtons.Right);
+                Assert.Same(ed.Chamber(0), Assert.Single(ed.Game.Monsters).SpawnChamber);
             }
         }
 

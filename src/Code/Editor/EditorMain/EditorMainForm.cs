@@ -154,6 +154,7 @@ namespace ValleyEditor
 
             if (state == DrawingType.Treasure)
             {
+                RefreshTreasureList();
                 for (i = 0; i < gameEd.Chambers[chamberNum].Collectables.Count; i++)
                 {
                     if (gameEd.Chambers[chamberNum].Collectables[i].CellX == X &&
@@ -209,7 +210,8 @@ namespace ValleyEditor
                 for (i = 0; i < gameEd.Monsters.Count; i++)
                 {
                     if (gameEd.Monsters[i].SpawnCellX == X &&
-                        gameEd.Monsters[i].SpawnCellY == Y)
+                        gameEd.Monsters[i].SpawnCellY == Y &&
+                        gameEd.Monsters[i].SpawnChamber == gameEd.Chambers[chamberNum])
                     {
 
                         gameEd.Monsters.RemoveAt(i);
@@ -724,9 +726,10 @@ namespace ValleyEditor
 
                     for (i = 0; i < gameEd.Monsters.Count; i++)
                     {
-                        if ((gameEd.Monsters[i].SpawnCellX == X &&
+                        if (gameEd.Monsters[i].SpawnChamber == gameEd.Chambers[chamberNum] &&
+                            ((gameEd.Monsters[i].SpawnCellX == X &&
                              gameEd.Monsters[i].SpawnCellY == Y)
-                            || (gameEd.Monsters[i].SpawnCellX == X && Y == gameEd.Monsters[i].SpawnCellY + 1))
+                            || (gameEd.Monsters[i].SpawnCellX == X && Y == gameEd.Monsters[i].SpawnCellY + 1)))
                         {
                             gameEd.Monsters.RemoveAt(i);
                             break;
@@ -937,7 +940,8 @@ namespace ValleyEditor
                             isFound = false;
                             for (i = 0; i < gameEd.Monsters.Count; i++)
                                 if (gameEd.Monsters[i].SpawnCellX == X &&
-                                    gameEd.Monsters[i].SpawnCellY == Y)
+                                    gameEd.Monsters[i].SpawnCellY == Y &&
+                                    gameEd.Monsters[i].SpawnChamber == gameEd.Chambers[chamberNum])
                                 { isFound = true; break; }
 
                             if (!isFound)
@@ -1396,6 +1400,18 @@ namespace ValleyEditor
             btnToolBox_SelectSword.Enabled = enabled;
             btnToolBox_SelectStone.Enabled = enabled;
             
+        }
+
+        /**
+         * This function builds the treasure list again from the treasures that lie in the chambers now.
+         */
+        private void RefreshTreasureList()
+        {
+            TreasureList.Clear();
+            for (int n = 0; n < gameEd.Chambers.Length; n++)
+                for (int k = 0; k < gameEd.Chambers[n].Collectables.Count; k++)
+                    if (gameEd.Chambers[n].Collectables[k] is Treasure)
+                        TreasureList.Add(new TreasureNode(k, n));
         }
 
         /**
