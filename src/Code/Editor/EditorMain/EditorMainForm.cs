@@ -1126,7 +1126,7 @@ namespace ValleyEditor
          * @param sender : raising control.
          * @param e : event delgate.
          */
-        private void button_WallTorch_Click(object sender, EventArgs e)
+        private void button_Torches_Click(object sender, EventArgs e)
         {
             state = DrawingType.Torch;
             SelectButton(state);
@@ -1761,7 +1761,7 @@ namespace ValleyEditor
          */
         private void btnToolBox_SelectTorch_Click(object sender, EventArgs e)
         {
-            button_WallTorch_Click(sender, e);
+            button_Torches_Click(sender, e);
         }
 
         /**
